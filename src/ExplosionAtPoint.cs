@@ -19,7 +19,6 @@ public class ExplosionAtPoint : MonoBehaviour {
             RaycastHit hitInfo = new RaycastHit();
             // Only colliders can be hit; a click that hits nothing spawns nothing.
             if (Physics.Raycast(ray, out hitInfo)) {
-                Quaternion rotation = Quaternion.FromToRotation(Vector3.up, hitInfo.normal);
                 // The effect spawns at the hit point with identity rotation, ignoring the surface
                 // normal.
                 UnityEngine.Object.Instantiate(this.explosionPrefab, hitInfo.point, Quaternion.identity);

@@ -4,7 +4,6 @@ using System;
 namespace UnityEngine {
     public struct Vector3 {
         public float x, y, z;
-        public static Vector3 up = new Vector3(0, 1, 0);
 
         public Vector3(float x, float y, float z) {
             this.x = x; this.y = y; this.z = z;
@@ -19,16 +18,11 @@ namespace UnityEngine {
     public struct Quaternion {
         public float x, y, z, w;
         public static Quaternion identity = new Quaternion { w = 1 };
-
-        public static Quaternion FromToRotation(Vector3 a, Vector3 b) {
-            float w = 1 + Vector3.Dot(a, b), n = MathF.Sqrt(2 * w);
-            return new Quaternion { x = (a.y * b.z - a.z * b.y) / n, y = (a.z * b.x - a.x * b.z) / n, z = (a.x * b.y - a.y * b.x) / n, w = w / n };
-        }
     }
 
     public struct Ray { public Vector3 origin, direction; }
 
-    public struct RaycastHit { public Vector3 point, normal; }
+    public struct RaycastHit { public Vector3 point; }
 
     public class Object {
         public string name;
@@ -60,8 +54,7 @@ namespace UnityEngine {
                 // NaN on a miss, and NaN >= 0 is false.
                 float t = -b - MathF.Sqrt(b * b - Vector3.Dot(o, o) + s.radius * s.radius);
                 if (t >= 0) {
-                    Vector3 n = o + ray.direction * t;
-                    hitInfo = new RaycastHit { point = s.center + n, normal = n * (1 / s.radius) };
+                    hitInfo = new RaycastHit { point = ray.origin + ray.direction * t };
                     return true;
                 }
             }
